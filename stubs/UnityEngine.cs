@@ -20,7 +20,7 @@ namespace UnityEngine
 
 	public class GameObject : Object
 	{
-		static readonly List<GameObject> all = new List<GameObject> ();
+		internal static readonly List<GameObject> all = new List<GameObject> ();
 		internal readonly List<Component> components = new List<Component> ();
 
 		public GameObject ()
@@ -48,15 +48,6 @@ namespace UnityEngine
 			foreach (Component component in components.ToArray ()) {
 				component.Send (methodName, new object[] { value });
 			}
-		}
-
-		internal static List<Component> LiveComponents ()
-		{
-			List<Component> live = new List<Component> ();
-			foreach (GameObject o in all.ToArray ()) {
-				live.AddRange (o.components);
-			}
-			return live;
 		}
 	}
 
@@ -100,8 +91,10 @@ namespace UnityEngine
 		// Host's part: one frame, Update on each live component, then each coroutine whose wait is over.
 		public static void PlayFrame ()
 		{
-			foreach (Component component in GameObject.LiveComponents ()) {
-				component.Send ("Update", null);
+			foreach (GameObject o in GameObject.all.ToArray ()) {
+				foreach (Component component in o.components.ToArray ()) {
+					component.Send ("Update", null);
+				}
 			}
 			foreach (Routine routine in routines.ToArray ()) {
 				if (routine.wakeTime <= Time.realtimeSinceStartup) {
