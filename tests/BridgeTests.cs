@@ -114,7 +114,7 @@ public class BridgeTests {
 	[Fact]
 	public void DailyShareHappensOnlyOnANewDay ()
 	{
-		int today = DateTime.Now.Day;
+		int today = DateTime.Now.Year * 10000 + DateTime.Now.Month * 100 + DateTime.Now.Day;
 		PlayerPrefs.SetInt ("last_time", today);
 		string output = Run (() => {
 			Adunion4Unity.Instance.SetTime ();
@@ -123,7 +123,7 @@ public class BridgeTests {
 		Assert.Contains ("Had share today", output);
 		Assert.DoesNotContain ("ad sdk: shareFb", output);
 
-		PlayerPrefs.SetInt ("last_time", today == 1 ? 2 : 1);
+		PlayerPrefs.SetInt ("last_time", today - 1);
 		output = Run (() => {
 			Adunion4Unity.Instance.SetTime ();
 			Adunion4Unity.Instance.LoginFB ();
@@ -202,16 +202,19 @@ public class BridgeTests {
 	}
 
 	[Fact]
-	public void AdFreeStopsTheDelayedInterstitial ()
+	public void AdFreeStopsTheDelayedAndThePauseInterstitials ()
 	{
 		PlayerPrefs.SetInt ("AdFree", 1);
 		string output = Run (() => {
 			AdVedioCallBack.Instance.DoDelay ("8");
+			Adunion4Unity.Instance.SetPause ();
+			AdVedioCallBack.pauseTime = Time.realtimeSinceStartup - 5.1f;
 			Thread.Sleep (350);
 			MonoBehaviour.PlayFrame ();
 		});
 		PlayerPrefs.SetInt ("AdFree", 0);
 		Assert.DoesNotContain ("showFullAd 8", output);
+		Assert.DoesNotContain ("showFullAd 11", output);
 	}
 
 	[Fact]

@@ -84,7 +84,8 @@ public class AdVedioCallBack : MonoBehaviour {
 		if (!pause || (Time.realtimeSinceStartup - pauseTime) < 5f)
 			return;
 		
-		Adunion4Unity.Instance.ShowFullScreenAd("11");
+		if (PlayerPrefs.GetInt ("AdFree", 0) != 1)
+			Adunion4Unity.Instance.ShowFullScreenAd("11");
 		pause = false;
 	}
 }

@@ -125,6 +125,7 @@ public class Adunion4Unity{
 	{
 		if (notLogin) {
 			ShareFB ();
+			notLogin = false;
 		} else {
 			Debug.Log("+++ Had share today");
 		}
@@ -132,13 +133,14 @@ public class Adunion4Unity{
 
 	public void SetTime()
 	{
-		Debug.Log ("+++ current day:" + DateTime.Now.Day);
+		int today = DateTime.Now.Year * 10000 + DateTime.Now.Month * 100 + DateTime.Now.Day;
+		Debug.Log ("+++ current day:" + today);
 
-		if (DateTime.Now.Day != PlayerPrefs.GetInt ("last_time", 0)) {
+		if (today != PlayerPrefs.GetInt ("last_time", 0)) {
 			notLogin = true;
 		}
 
-		PlayerPrefs.SetInt ("last_time", DateTime.Now.Day);
+		PlayerPrefs.SetInt ("last_time", today);
 	}
 
 	public void Pay(int payid)
