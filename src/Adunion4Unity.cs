@@ -3,7 +3,7 @@ using System;
 
 public class Adunion4Unity{
 
-	private readonly string AdndroidAdPackageName = "com.sdkcallsep.UnityCallOnline";
+	private readonly string AndroidAdClassName = "com.sdkcallsep.UnityCallOnline";
 
 	private readonly string UnityPlayerName = "com.unity3d.player.UnityPlayer";
 
@@ -21,7 +21,7 @@ public class Adunion4Unity{
 
 	private AndroidJavaClass mAndroidPayClass = null;
 
-	private AndroidJavaObject mAdnroidGameObj = null;
+	private AndroidJavaObject mAndroidGameObj = null;
 
 	private AndroidJavaObject mActivity = null;
 
@@ -44,7 +44,7 @@ public class Adunion4Unity{
 	void Init()
 	{
 		if (null == mAndroidAdClass) {
-			mAndroidAdClass = new AndroidJavaClass(AdndroidAdPackageName);
+			mAndroidAdClass = new AndroidJavaClass(AndroidAdClassName);
 		}
 
 		if (null == mAndroidPayClass) {
