@@ -161,9 +161,9 @@ public class Adunion4Unity{
 	}
 		
 
-	public bool OnBtnClick(GameObject temp)
+	public bool OnBtnClick(GameObject button)
 	{
-		string name = temp.name;
+		string name = button.name;
 		Debug.Log ("+ _ + Click "+name);
 		switch (name) {
 		case "Hello":
@@ -291,9 +291,8 @@ public class Adunion4Unity{
 		}  
 	}  
 
-	public static bool SetWord1(string mText){
-		string str = mText;
-		if (mText.Equals("One Time Offer"))
+	public static bool SetWord1(string text){
+		if (text.Equals("One Time Offer"))
 			return true;
 		else
 			return false;
